@@ -1,0 +1,29 @@
+using System.Windows;
+
+namespace 注册表修改程序IE版本WPF
+{
+    /// <summary>
+    /// MainWindow.xaml 的交互逻辑
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
+        private void WriteBtn_Click(object sender, RoutedEventArgs e)
+        {
+            // Nothing is written until a mode is selected and the name box holds non-blank text.
+            if (this.IETypeList.SelectedIndex < 0) return;
+            if (this.ProgramNAME.Text.Length < 0 || string.IsNullOrWhiteSpace(this.ProgramNAME.Text))
+                return;
+            var type = (IEVersion)this.IETypeList.SelectedItem;
+            // The suffix is appended to the box itself, so "app" is written as "app.exe"; the line
+            // after the call strips it back.
+            var name = this.ProgramNAME.Text += ".exe";
+            IE.SetIE(type, name);
+            this.ProgramNAME.Text = this.ProgramNAME.Text.Replace(".exe", string.Empty);
+        }
+    }
+}
