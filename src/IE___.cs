@@ -65,6 +65,7 @@ namespace 注册表修改程序IE版本WPF
                 // Written as DWord, so the boxed int is stored as a 32-bit number, e.g. 11000 for
                 // 标准ie11.
                 key.SetValue(name, value, Microsoft.Win32.RegistryValueKind.DWord);//DWord类型枚举值
+                key.Close();
                 System.Windows.MessageBox.Show("写入完毕");
             }
             else

@@ -19,11 +19,13 @@ namespace 注册表修改程序IE版本WPF
             if (this.ProgramNAME.Text.Length < 0 || string.IsNullOrWhiteSpace(this.ProgramNAME.Text))
                 return;
             var type = (IEVersion)this.IETypeList.SelectedItem;
-            // The suffix is appended to the box itself, so "app" is written as "app.exe"; the line
-            // after the call strips it back.
-            var name = this.ProgramNAME.Text += ".exe";
+            // The suffix is appended to the box itself unless the name already ends with it, so "app"
+            // and "app.exe" are both written as "app.exe"; the line after the call strips that suffix.
+            if (!this.ProgramNAME.Text.EndsWith(".exe", System.StringComparison.OrdinalIgnoreCase))
+                this.ProgramNAME.Text += ".exe";
+            var name = this.ProgramNAME.Text;
             IE.SetIE(type, name);
-            this.ProgramNAME.Text = this.ProgramNAME.Text.Replace(".exe", string.Empty);
+            this.ProgramNAME.Text = name.Substring(0, name.Length - ".exe".Length);
         }
     }
 }
