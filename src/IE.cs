@@ -6,9 +6,8 @@ namespace 注册表修改程序IE版本WPF
     }
     public class IE
     {
-        public static void SetIE(IEVersion ver, string Name)
+        public static void SetIE(IEVersion ver, string name)
         {
-            var name = Name;
             object value;
             // Each mode maps to a fixed DWORD value; any member not listed here falls back to
             // 8000.
