@@ -16,7 +16,7 @@ namespace 注册表修改程序IE版本WPF
         {
             // Nothing is written until a mode is selected and the name box holds non-blank text.
             if (this.IETypeList.SelectedIndex < 0) return;
-            if (this.ProgramNAME.Text.Length < 0 || string.IsNullOrWhiteSpace(this.ProgramNAME.Text))
+            if (string.IsNullOrWhiteSpace(this.ProgramNAME.Text))
                 return;
             var type = (IEVersion)this.IETypeList.SelectedItem;
             // The suffix is appended to the box itself unless the name already ends with it, so "app"
